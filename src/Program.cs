@@ -14,7 +14,7 @@ namespace ConsoleApplication14
             p--;
             Console.WriteLine();
             Console.WriteLine($"X:{p.X}{Environment.NewLine}Y:{p.Y}");
-            // C# cannot overload += on its own, so this compiles only through Point's + operator
+            // Point declares no += of its own, so this compiles only through Point's + operator
             // taking an int and reassigns p to the result.
             p += 5;
             Console.WriteLine();
